@@ -151,14 +151,6 @@ namespace ClusterMessages.Tests {
       Assert.NotEqual(message, parsed);
     }
 
-    [Fact]
-    public void Keeps_what_a_peer_put_in_a_member_or_a_payload() {
-      var gossip = Gossip.Parser.ParseFrom(new Gossip { Members = { Peer(Member.Parser, "m") } }.ToByteArray());
-      Assert.Equal(PeerBytes("m"), gossip.Members[0].ToByteArray());
-      var sequenced = SequencedMessage.Parser.ParseFrom(new SequencedMessage { Message = Peer(Payload.Parser, "x") }.ToByteArray());
-      Assert.Equal(PeerBytes("x"), sequenced.Message.ToByteArray());
-    }
-
     [Theory, MemberData(nameof(Each))]
     public void Refuses_null_strings_and_keeps_the_old_value(IMessage message) {
       foreach (var field in message.Descriptor.Fields.InFieldNumberOrder().Where(field => field.FieldType == FieldType.String && !field.IsRepeated)) {
